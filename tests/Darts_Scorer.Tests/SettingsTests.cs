@@ -47,6 +47,7 @@ namespace Darts_Scorer.Tests
             var form = ShowTab(1);
             Find<ComboBox>(form, "cmbPlayerNames").Text = "Ann";
             Find<Button>(form, "btnAddUser").PerformClick();
+            // The saved settings are read again, as after a restart.
             Properties.Settings.Default.Reload();
             var combo = Find<ComboBox>(form, "cmbPlayerNames");
             combo.Text = "Bob";
