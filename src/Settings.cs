@@ -278,6 +278,7 @@ namespace Darts_Scorer
         private void Archive()
         {
             var complete = false;
+            time = DateTime.Now;
             if (!Directory.Exists(path + "\\Dart Scorer\\Archive"))
             {
                 // CreateDirectory also creates any missing parent folders.
@@ -287,10 +288,9 @@ namespace Darts_Scorer
             if (cbPlayers.Checked)
             {
                 var playersSource = path + "\\Dart Scorer\\Players.txt";
-                // The time comes from when the form was created, not when the button is pressed,
-                // so archiving the same file twice in one session targets the same name and
-                // File.Move throws. The format avoids colons, which Windows does not allow in file
-                // names.
+                // The time is taken when the archive runs, so each archive in one session gets the
+                // minute it was made. The format avoids colons, which Windows does not allow in
+                // file names.
                 var playersTarget = path + "\\Dart Scorer\\Archive\\Players ("
                     + time.ToString(format) + ").txt";
 

@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -133,13 +135,17 @@ namespace Darts_Scorer.Tests
             Find<CheckBox>(form, "cbPlayers").Checked = true;
             Find<CheckBox>(form, "cbResults").Checked = true;
             Answers.Enqueue(DialogResult.Yes);
+            // The window's time is made old, as if it had been open long before the archive.
+            typeof(Settings).GetField("time", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new DateTime(2000, 1, 1));
+            var before = DateTime.Now;
 
             Find<Button>(form, "btnArchive").PerformClick();
 
+            var stamps = new[] { before, DateTime.Now }.Select(t => " (" + t.ToString("d-MMMM-yyyy @HH-mm") + ").txt").ToArray();
             var archived = Directory.GetFiles(Path.Combine(Data, "Archive")).Select(Path.GetFileName).OrderBy(n => n).ToArray();
             Assert.Equal(2, archived.Length);
-            Assert.Matches(@"^Games \(\d{1,2}-\w+-\d{4} @\d\d-\d\d\)\.txt$", archived[0]);
-            Assert.Matches(@"^Players \(\d{1,2}-\w+-\d{4} @\d\d-\d\d\)\.txt$", archived[1]);
+            Assert.Contains(archived[0], stamps.Select(t => "Games" + t));
+            Assert.Contains(archived[1], stamps.Select(t => "Players" + t));
             Assert.Equal(new[] { "Practice.txt" }, Directory.GetFiles(Data).Select(Path.GetFileName));
             Assert.Equal("Question|Are you sure you want to archive your file(s)?", Boxes.First());
             Assert.Equal("Done|Your file(s) have been archived successfully", Boxes.Last());
