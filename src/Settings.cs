@@ -52,9 +52,10 @@ namespace Darts_Scorer
                 using (var list = new StreamWriter(path + "\\Dart Scorer\\Players.txt", true))
                 {                  
                     // Each line is "id,name", for example "4,Ann"; AddNames reads column 1 to get
-                    // the name back.
+                    // the name back. A name with a comma or a quote is quoted, so it reads back whole.
                     list.Write(id.ToString() + ",");
-                    list.WriteLine(cmbPlayerNames.Text);
+                    list.WriteLine(name.Contains(",") || name.Contains("\"")
+                        ? "\"" + name.Replace("\"", "\"\"") + "\"" : name);
                 }
                 // AddNames only appends, so the list is cleared first to avoid showing every name
                 // twice.
@@ -243,10 +244,12 @@ namespace Darts_Scorer
                 Properties.Settings.Default.SaveProgress = false;
             }          
 
-            // The combo box accepts typed text, so it must hold a whole number such as "501", or
-            // Convert.ToInt32 throws.
-            int game = Convert.ToInt32(cmbGame.Text);
-            Properties.Settings.Default.Game = game;
+            // The combo box accepts typed text; text that is not a whole number such as "501"
+            // keeps the saved game.
+            if (int.TryParse(cmbGame.Text, out int game))
+            {
+                Properties.Settings.Default.Game = game;
+            }
             Properties.Settings.Default.Save();
             // Every close of this window, for any reason, saves first and then opens a new main
             // window.

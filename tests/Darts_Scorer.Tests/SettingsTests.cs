@@ -41,6 +41,15 @@ namespace Darts_Scorer.Tests
             Assert.True(Find<CheckBox>(again, "cbShowNames").Checked);
             Assert.False(Find<CheckBox>(again, "cbProgress").Checked);
             Assert.Equal("701", Find<ComboBox>(again, "cmbGame").Text);
+
+            // Typed text that is no number keeps the saved game; the rest is still saved on close.
+            Find<CheckBox>(again, "cbFinishes").Checked = true;
+            Find<ComboBox>(again, "cmbGame").Text = "";
+            again.Close();
+            Properties.Settings.Default.Reload();
+            Assert.True(Properties.Settings.Default.ShowFinishes);
+            Assert.Equal(701, Properties.Settings.Default.Game);
+            Assert.Equal(2, Open<frmMain>().Count(f => f.Visible));
         }
 
         [Fact]
