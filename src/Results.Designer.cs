@@ -529,7 +529,7 @@ namespace Darts_Scorer
             this.btnCompare.Size = new System.Drawing.Size(40, 38);
             this.btnCompare.TabIndex = 2;
             this.btnCompare.UseVisualStyleBackColor = false;
-            this.btnCompare.Click += new System.EventHandler(this.button1_Click);
+            this.btnCompare.Click += new System.EventHandler(this.btnCompare_Click);
             // 
             // gGames
             // 
@@ -557,8 +557,8 @@ namespace Darts_Scorer
             this.MaximizeBox = false;
             this.Name = "Results";
             this.Text = "Results";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Stats_FormClosing);
-            this.Load += new System.EventHandler(this.Stats_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Results_FormClosing);
+            this.Load += new System.EventHandler(this.Results_Load);
             this.gStats.ResumeLayout(false);
             this.gStats.PerformLayout();
             this.gPlayerTwoScore.ResumeLayout(false);

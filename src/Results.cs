@@ -13,7 +13,7 @@ namespace Darts_Scorer
             InitializeComponent();
         }
 
-        private void Stats_Load(object sender, EventArgs e)
+        private void Results_Load(object sender, EventArgs e)
         {
             AddGames();
         }
@@ -35,7 +35,7 @@ namespace Darts_Scorer
             }
         }
 
-        private void Stats_FormClosing(object sender, FormClosingEventArgs e)
+        private void Results_FormClosing(object sender, FormClosingEventArgs e)
         {
             // A new main form is created on every close.
             frmMain form1 = new frmMain();
@@ -43,7 +43,7 @@ namespace Darts_Scorer
         }
 
         //Compares Games
-        private void button1_Click(object sender, EventArgs e)
+        private void btnCompare_Click(object sender, EventArgs e)
         {
             Compare();
         }
@@ -51,7 +51,7 @@ namespace Darts_Scorer
         private void Compare()
         {
             // Compared with ordinal, case-sensitive equality against field 0.
-            string x = cmbGames.Text;
+            string game = cmbGames.Text;
             //Provide a link for file path
             if (File.Exists(path + "\\Dart Scorer\\Games.txt"))
             {
@@ -63,26 +63,26 @@ namespace Darts_Scorer
                     while (csv.ReadNextRecord())
                     {
                         //Match Name to Text
-                        if (csv[0] == x)
+                        if (csv[0] == game)
                         {
                             // A record with fewer than 18 fields throws on indexing; labels
                             // already set keep the new values and the rest keep the old ones.
                             try
                             {
                                 //Trims Match: off the stats
-                                char[] y = { 'M', 'a', 't', 'c', 'h', ':', ' ' };
+                                char[] matchChars = { 'M', 'a', 't', 'c', 'h', ':', ' ' };
 
                                 //Assigns trimmed string
-                                string z = csv[3].TrimStart(y);
+                                string playerOneAverage = csv[3].TrimStart(matchChars);
                                 // TrimStart removes any leading run of these characters in any
                                 // order, not the exact prefix, so "Match: 57.3" becomes "57.3";
                                 // digits are not in the set and survive.
-                                string z1 = csv[11].TrimStart(y);
+                                string playerTwoAverage = csv[11].TrimStart(matchChars);
                                 //Assigns labels to fields
                                 lblDatePlayed.Text = csv[1];
                                 //PlayerOne
                                 lblPlayerOneName.Text = csv[2];
-                                lblPlayerOneAvg.Text = z;
+                                lblPlayerOneAvg.Text = playerOneAverage;
                                 lblPlayerOne180.Text = csv[4];
                                 lblPlayerOne140.Text = csv[5];
                                 lblPlayerOne100.Text = csv[6];
@@ -92,7 +92,7 @@ namespace Darts_Scorer
 
                                 //PlayerTwo
                                 lblPlayerTwoName.Text = csv[10];
-                                lblPlayerTwoAvg.Text = z1;
+                                lblPlayerTwoAvg.Text = playerTwoAverage;
                                 lblPlayerTwo180.Text = csv[12];
                                 lblPlayerTwo140.Text = csv[13];
                                 lblPlayerTwo100.Text = csv[14];
