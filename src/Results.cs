@@ -38,8 +38,7 @@ namespace Darts_Scorer
         private void Results_FormClosing(object sender, FormClosingEventArgs e)
         {
             // A new main form is created on every close.
-            frmMain form1 = new frmMain();
-            form1.Show();
+            new frmMain().Show();
         }
 
         //Compares Games

@@ -42,9 +42,6 @@ namespace Darts_Scorer
             if (!string.IsNullOrWhiteSpace(cmbPlayerNames.Text))
             {
                 var name = cmbPlayerNames.Text;
-                // This local has the same value as the field of the same name.
-                var path = System.Environment.GetFolderPath(
-                    System.Environment.SpecialFolder.ApplicationData);
                 // The counter is incremented and saved before the line is written, so a failed
                 // write still uses up that id and the next player gets the one after it.
                 GetPlayerId();
@@ -253,8 +250,7 @@ namespace Darts_Scorer
             Properties.Settings.Default.Save();
             // Every close of this window, for any reason, saves first and then opens a new main
             // window.
-            frmMain main = new frmMain();
-            main.Show();             
+            new frmMain().Show();
         }
 
         private void Settings_FormClosing(object sender, FormClosingEventArgs e)
